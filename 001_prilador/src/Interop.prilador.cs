@@ -40,6 +40,114 @@ namespace prilador
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		void set_Font([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")] ref stdole.IFontDisp Value);
 		
+		[System.Runtime.InteropServices.DispIdAttribute(1)]
+		bool Visible { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(2)]
+		bool AutoScroll { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(3)]
+		bool AutoSize { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(4)]
+		TxActiveFormBorderStyle AxBorderStyle { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(-518)]
+		string Caption { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(-501)]
+		uint Color { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(5)]
+		bool KeyPreview { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(6)]
+		int PixelsPerInch { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(7)]
+		TxPrintScale PrintScale { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(8)]
+		bool Scaled { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(9)]
+		bool Active { get; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(10)]
+		bool DropTarget { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(11)]
+		string HelpFile { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(12)]
+		bool DoubleBuffered { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(13)]
+		int VisibleDockClientCount { get; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(-514)]
+		bool Enabled { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(14)]
+		short Cursor { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(17)]
+		int VerifyCount { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(19)]
+		string VerifyTemplate { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(21)]
+		bool ParentFont { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(23)]
+		int Threshold { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(24)]
+		int OneToOneThreshold { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(26)]
+		string CheckFinger { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(25)]
+		int EnrollCount { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(31)]
+		int DefaultRegFinger { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(32)]
+		int DefaultWindowClose { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(33)]
+		string SetVerHint { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(36)]
+		bool IsAutoRegister { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(202)]
+		string SensorSN { get; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(206)]
+		string FPEngineVersion { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(208)]
+		int Quality { get; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(213)]
+		string RegisterTemplate { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(214)]
+		bool IsSupportDuress { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(215)]
+		int LowestQuality { get; set; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(216)]
+		int LastQuality { get; }
+		
+		[System.Runtime.InteropServices.DispIdAttribute(217)]
+		bool DisableSound { get; set; }
+		
 		/// <summary>
 		/// For COM interfaces, a bool return travels as VARIANT_BOOL. A false result is a normal
 		/// return, not an exception, so callers must check it.

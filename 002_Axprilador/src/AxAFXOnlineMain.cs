@@ -211,7 +211,7 @@ namespace Axprilador
                 if (((this.ocx != null) 
                             && this.PropsValid()))
                 {
-                    return AxHost.GetFontFromIFont(this.ocx.Font);
+                    return AxHost.GetFontFromIFont(this.ocx.get_Font());
                 }
                 return base.Font;
             }
@@ -1444,6 +1444,86 @@ namespace Axprilador
             {
                 this.OnOnPaintEvent(sender, e);
             }
+        }
+    }
+    
+    public delegate void IAFXOnlineMainEvents_OnKeyPressEventHandler(object sender, IAFXOnlineMainEvents_OnKeyPressEvent e);
+    
+    public class IAFXOnlineMainEvents_OnKeyPressEvent
+    {
+        public short key;
+        
+        public IAFXOnlineMainEvents_OnKeyPressEvent(short key)
+        {
+            this.key = key;
+        }
+    }
+    
+    /// <summary>
+    /// The sink that CreateSink hands to the control's connection point. Each event the control
+    /// raises is passed on to the wrapper's matching RaiseOn method, with the wrapper as sender.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxAFXOnlineMainEventMulticaster : prilador.IAFXOnlineMainEvents
+    {
+        private AxAFXOnlineMain parent;
+        
+        public AxAFXOnlineMainEventMulticaster(AxAFXOnlineMain parent)
+        {
+            this.parent = parent;
+        }
+        
+        public virtual void OnActivate()
+        {
+            System.EventArgs onactivateEvent = new System.EventArgs();
+            this.parent.RaiseOnOnActivate(this.parent, onactivateEvent);
+        }
+        
+        public virtual void OnClick()
+        {
+            System.EventArgs onclickEvent = new System.EventArgs();
+            this.parent.RaiseOnOnClick(this.parent, onclickEvent);
+        }
+        
+        public virtual void OnCreate()
+        {
+            System.EventArgs oncreateEvent = new System.EventArgs();
+            this.parent.RaiseOnOnCreate(this.parent, oncreateEvent);
+        }
+        
+        public virtual void OnDblClick()
+        {
+            System.EventArgs ondblclickEvent = new System.EventArgs();
+            this.parent.RaiseOnOnDblClick(this.parent, ondblclickEvent);
+        }
+        
+        public virtual void OnDestroy()
+        {
+            System.EventArgs ondestroyEvent = new System.EventArgs();
+            this.parent.RaiseOnOnDestroy(this.parent, ondestroyEvent);
+        }
+        
+        public virtual void OnDeactivate()
+        {
+            System.EventArgs ondeactivateEvent = new System.EventArgs();
+            this.parent.RaiseOnOnDeactivate(this.parent, ondeactivateEvent);
+        }
+        
+        public virtual void OnPaint()
+        {
+            System.EventArgs onpaintEvent = new System.EventArgs();
+            this.parent.RaiseOnOnPaint(this.parent, onpaintEvent);
+        }
+        
+        /// <summary>
+        /// The key travels in the event data, so whatever a handler leaves there is written back
+        /// into the control's in/out Key.
+        /// </summary>
+        public virtual void OnKeyPress(ref short key)
+        {
+            IAFXOnlineMainEvents_OnKeyPressEvent onkeypressEvent = new IAFXOnlineMainEvents_OnKeyPressEvent(key);
+            this.parent.RaiseOnOnKeyPress(this.parent, onkeypressEvent);
+            key = onkeypressEvent.key;
         }
     }
 }
