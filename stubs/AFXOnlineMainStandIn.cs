@@ -106,7 +106,7 @@ namespace Stubs
 
         /// <summary>
         /// Takes the next scan from the sensor and gives its template, or null when there is no
-        /// sensor, no scan is left or the scan's quality is below LowestQuality.
+        /// sensor or no scan is left.
         /// </summary>
         private string Capture()
         {
@@ -118,10 +118,6 @@ namespace Stubs
             string[] parts = scan.Split(':');
             this.Quality = parts.Length > 1 ? int.Parse(parts[1]) : 100;
             this.images[this.DefaultRegFinger] = scan;
-            if (this.Quality < this.LowestQuality)
-            {
-                return null;
-            }
             using (SHA256 sha = SHA256.Create())
             {
                 this.lastTemplate = Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(parts[0])));
