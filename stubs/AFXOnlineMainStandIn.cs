@@ -127,6 +127,10 @@ namespace Stubs
 
         public bool Register()
         {
+            if (this.EnrollCount < 1)
+            {
+                return false;
+            }
             string[] templates = new string[this.EnrollCount];
             for (int i = 0; i < templates.Length; i++)
             {
@@ -137,8 +141,8 @@ namespace Stubs
                 }
             }
             this.regTemplates[this.DefaultRegFinger] = templates;
-            this.RegisterTemplate = templates.Length > 0 ? templates[0] : "";
-            return templates.Length > 0;
+            this.RegisterTemplate = templates[0];
+            return true;
         }
 
         public bool GetVerTemplate()
