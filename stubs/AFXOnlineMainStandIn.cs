@@ -224,7 +224,7 @@ namespace Stubs
                 ADest = Convert.FromBase64String(ASour);
                 return true;
             }
-            catch (FormatException)
+            catch (Exception e) when (e is FormatException || e is ArgumentNullException)
             {
                 return false;
             }

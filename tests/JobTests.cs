@@ -185,6 +185,7 @@ public class JobTests
         {
             var ax = a.Ax;
             ax.EnrollCount = 1;
+            Assert.Equal("", ax.ConvertTemplateToEmStr(ax.RegisterTemplate));
             Assert.True(ax.Register());
             string t = ax.RegisterTemplate;
             object bytes = null;
