@@ -11,7 +11,7 @@ namespace prilador
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.GuidAttribute("A1CAF04A-BD7E-4D71-9A59-567B9430CD9E")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IAFXOnlineMain
 	{
 		/// <summary>
@@ -299,7 +299,7 @@ namespace prilador
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	[System.Runtime.InteropServices.GuidAttribute("378CC504-3B96-49E1-BE1E-4C098959C5D1")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IAFXOnlineMainEvents
 	{
 		
