@@ -1,11 +1,8 @@
 namespace Axprilador
 {
-    using Microsoft.CSharp;
     using System;
-    using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using prilador;
