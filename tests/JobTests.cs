@@ -32,7 +32,7 @@ public sealed class Attached : IDisposable
 public class JobTests
 {
     [Fact]
-    public void J1_AttachesConnectsEventsAndTearsDown()
+    public void AttachesConnectsEventsAndTearsDown()
     {
         var ax = new AxAFXOnlineMain();
         var control = new AFXOnlineMainStandIn("SN-1");
@@ -48,7 +48,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J3_Sensor()
+    public void ReportsTheSensorAndKeepsItsSettings()
     {
         using (var a = new Attached("SN-3", "thumb:42"))
         {
@@ -78,7 +78,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J4_EnrollsAFinger()
+    public void EnrollsAFinger()
     {
         using (var a = new Attached("SN-4", "thumb", "thumb"))
         {
@@ -103,7 +103,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J4_RegisterFailsWhenScansDisagreeOrRunOut()
+    public void RegisterFailsWhenScansDisagreeOrRunOut()
     {
         using (var a = new Attached("SN-4", "thumb", "index", "thumb"))
         {
@@ -117,7 +117,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J5_VerifiesAFinger()
+    public void VerifiesAFinger()
     {
         using (var a = new Attached("SN-5", "thumb", "thumb", "thumb"))
         {
@@ -141,7 +141,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J6_MatchesTwoTemplates()
+    public void MatchesTwoTemplates()
     {
         using (var a = new Attached("SN-6", "thumb", "thumb"))
         {
@@ -163,7 +163,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J6_TemplateOfAnotherFingerDoesNotMatch()
+    public void TemplateOfAnotherFingerDoesNotMatch()
     {
         using (var a = new Attached("SN-6", "thumb", "index", "index"))
         {
@@ -179,7 +179,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J7_ConvertsATemplateBetweenItsForms()
+    public void ConvertsATemplateBetweenItsForms()
     {
         using (var a = new Attached("SN-7", "thumb"))
         {
@@ -201,7 +201,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J8_GivesTheLastScanOfAFingerAsItsImage()
+    public void GivesTheLastScanOfAFingerAsItsImage()
     {
         using (var a = new Attached("SN-8", "thumb:80"))
         {
@@ -212,7 +212,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J9_FormSettingsAreForwardedBothWays()
+    public void FormSettingsAreForwardedBothWays()
     {
         using (var a = new Attached())
         {
@@ -265,7 +265,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J10_EnabledReachesTheControl()
+    public void EnabledReachesTheControl()
     {
         using (var a = new Attached())
         {
@@ -277,7 +277,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J13_EventsReachHandlersWithTheWrapperAsSenderUntilRemoved()
+    public void EventsReachHandlersWithTheWrapperAsSenderUntilRemoved()
     {
         using (var a = new Attached())
         {
@@ -302,7 +302,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J14_KeyPressReachesTheHandlerAndItsChangeReachesTheControl()
+    public void KeyPressReachesTheHandlerAndItsChangeReachesTheControl()
     {
         using (var a = new Attached())
         {
