@@ -1472,44 +1472,37 @@ namespace Axprilador
         
         public virtual void OnActivate()
         {
-            System.EventArgs onactivateEvent = new System.EventArgs();
-            this.parent.RaiseOnOnActivate(this.parent, onactivateEvent);
+            this.parent.RaiseOnOnActivate(this.parent, new System.EventArgs());
         }
         
         public virtual void OnClick()
         {
-            System.EventArgs onclickEvent = new System.EventArgs();
-            this.parent.RaiseOnOnClick(this.parent, onclickEvent);
+            this.parent.RaiseOnOnClick(this.parent, new System.EventArgs());
         }
         
         public virtual void OnCreate()
         {
-            System.EventArgs oncreateEvent = new System.EventArgs();
-            this.parent.RaiseOnOnCreate(this.parent, oncreateEvent);
+            this.parent.RaiseOnOnCreate(this.parent, new System.EventArgs());
         }
         
         public virtual void OnDblClick()
         {
-            System.EventArgs ondblclickEvent = new System.EventArgs();
-            this.parent.RaiseOnOnDblClick(this.parent, ondblclickEvent);
+            this.parent.RaiseOnOnDblClick(this.parent, new System.EventArgs());
         }
         
         public virtual void OnDestroy()
         {
-            System.EventArgs ondestroyEvent = new System.EventArgs();
-            this.parent.RaiseOnOnDestroy(this.parent, ondestroyEvent);
+            this.parent.RaiseOnOnDestroy(this.parent, new System.EventArgs());
         }
         
         public virtual void OnDeactivate()
         {
-            System.EventArgs ondeactivateEvent = new System.EventArgs();
-            this.parent.RaiseOnOnDeactivate(this.parent, ondeactivateEvent);
+            this.parent.RaiseOnOnDeactivate(this.parent, new System.EventArgs());
         }
         
         public virtual void OnPaint()
         {
-            System.EventArgs onpaintEvent = new System.EventArgs();
-            this.parent.RaiseOnOnPaint(this.parent, onpaintEvent);
+            this.parent.RaiseOnOnPaint(this.parent, new System.EventArgs());
         }
         
         /// <summary>
